@@ -1,0 +1,8 @@
+using System.IdentityModel.Tokens.Jwt;
+
+namespace JALNEDOR.Microsoft.Application.Common.Services;
+
+public interface IJwtTokenService
+{
+    JwtSecurityToken Parse(string accessToken);
+}

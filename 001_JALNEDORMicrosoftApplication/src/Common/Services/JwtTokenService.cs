@@ -1,0 +1,21 @@
+using JALNEDOR.Microsoft.Application.Common.Exceptions.CustomExceptions;
+using System.IdentityModel.Tokens.Jwt;
+
+namespace JALNEDOR.Microsoft.Application.Common.Services;
+
+public class JwtTokenService : IJwtTokenService
+{
+    public JwtSecurityToken Parse(string accessToken)
+    {
+        if (string.IsNullOrEmpty(accessToken))
+            return null;
+
+        var handler = new JwtSecurityTokenHandler();
+        JwtSecurityToken jwtSecurityToken = handler.ReadJwtToken(accessToken);
+
+        if (jwtSecurityToken == null)
+            throw new ParseException("Invalid jwt token.");
+
+        return jwtSecurityToken;
+    }
+}

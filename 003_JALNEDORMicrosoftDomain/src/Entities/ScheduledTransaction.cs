@@ -1,0 +1,42 @@
+using JALNEDOR.Microsoft.Domain.ValueObjects;
+
+namespace JALNEDOR.Microsoft.Domain.Entities;
+
+/// <summary>
+/// Shared scheduling and processing bookkeeping; State, Trys and the processing timestamps track
+/// each attempt.
+/// </summary>
+public abstract class ScheduledTransaction : Entity
+{
+    public Guid PartnerId { get; set; }
+
+    public Guid CustomerId { get; set; }
+
+    public string MicrosoftTenantId { get; set; } = null!;
+
+    public string PartnerMpn { get; set; } = null!;
+
+    public string? PlacedByUser { get; set; }
+
+    public DateTime PlacedAtUtc { get; set; }
+
+    /// <summary>
+    /// Unlike PlacedAtUtc, the name does not mark this as UTC.
+    /// </summary>
+    public DateTime ScheduledFor { get; set; }
+
+    public DateTime? ProcessingStartedAtUtc { get; set; }
+
+    public DateTime? ProcessingEndedAtUtc { get; set; }
+
+    public ScheduledState State { get; set; }
+
+    public ScheduledTransactionError? Error { get; set; }
+
+    /// <summary>
+    /// Discriminator matching the concrete subclass.
+    /// </summary>
+    public ScheduledTransactionType Type { get; set; }
+
+    public int Trys { get; set; }
+}
