@@ -29,14 +29,20 @@ public abstract class ScheduledTransaction : Entity
 
     public DateTime? ProcessingEndedAtUtc { get; set; }
 
-    public ScheduledState State { get; set; }
+    /// <summary>
+    /// New transactions start as Unprocessed unless set otherwise.
+    /// </summary>
+    public ScheduledState State { get; set; } = ScheduledState.Unprocessed;
 
     public ScheduledTransactionError? Error { get; set; }
 
     /// <summary>
-    /// Discriminator matching the concrete subclass.
+    /// Type is stored separately from the subclass and should match it.
     /// </summary>
     public ScheduledTransactionType Type { get; set; }
 
+    /// <summary>
+    /// Counts processing attempts; starts at zero.
+    /// </summary>
     public int Trys { get; set; }
 }

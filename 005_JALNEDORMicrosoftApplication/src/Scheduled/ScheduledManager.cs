@@ -22,7 +22,7 @@ public class ScheduledManager : IScheduledManager
 
     public IQueryable<ScheduledProvisioning> GetQueryableScheduleProvisioning()
     {
-        return _scheduledTransactions.GetQueryable().Where(x => x.Type == ScheduledType.Provisioning);
+        return _scheduledTransactions.GetQueryable().Where(x => x.Type == ScheduledTransactionType.ScheduledProvisioning);
     }
 
     public IQueryable<FutureCartItem> GetQueryableFutureCarts()

@@ -1,35 +1,59 @@
+using Newtonsoft.Json;
+using System;
 using System.IdentityModel.Tokens.Jwt;
+using System.Linq;
+using System.Security.Claims;
+using System.Text;
 
-namespace JALNEDOR.Microsoft.Application.Common.Extensions;
-
-public static class JwtSecurityTokenExtensions
+namespace JALNEDOR.Microsoft.Application.Common.Extensions
 {
-    public static bool TryGetUserId(this JwtSecurityToken token, out string userId)
+    public static class JwtSecurityTokenExtensions
     {
-        var subClaim = token.Claims.FirstOrDefault(claim => claim.Type == "sub");
-
-        if (subClaim == null || string.IsNullOrEmpty(subClaim.Value))
+        public static bool TryGetUserId(this JwtSecurityToken token, out string userId)
         {
-            userId = "";
-            return false;
+            userId = null;
+
+            if (token == null)
+                return false;
+
+            string claim = token.Claims.Where(c => c.Type == ClaimTypes.NameIdentifier).Select(c => c.Value).FirstOrDefault();
+
+            if (string.IsNullOrEmpty(claim))
+                return false;
+
+            claim = Encoding.UTF8.GetString(Convert.FromBase64String(claim));
+            dynamic identity = JsonConvert.DeserializeObject(claim);
+
+            if (identity is null || identity.userid == null || identity.tenantid == null)
+                return false;
+
+            userId = $"{identity.userid}@{identity.tenantid}";
+
+            return true;
         }
 
-        userId = subClaim.Value;
-        return true;
-    }
-
-    public static bool TryGetExpirationTime(this JwtSecurityToken token, out DateTime? expirationTime)
-    {
-        var expClaim = token.Claims.FirstOrDefault(claim => claim.Type == "exp");
-
-        if (expClaim == null || string.IsNullOrEmpty(expClaim.Value))
+        public static bool TryGetExpirationTime(this JwtSecurityToken token, out DateTime? expirationTime)
         {
             expirationTime = null;
-            return false;
-        }
 
-        var result = int.Parse(expClaim.Value);
-        expirationTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(result);
-        return true;
+            if (token == null)
+                return false;
+
+            if (token.Claims == null)
+                return false;
+
+            string claim = token.Claims.Where(c => c.Type == JwtRegisteredClaimNames.Exp).Select(c => c.Value).FirstOrDefault();
+
+            if (string.IsNullOrEmpty(claim))
+                return false;
+
+            if (!long.TryParse(claim, out long seconds))
+                return false;
+
+            DateTimeOffset timeOffset = DateTimeOffset.UnixEpoch.AddSeconds(seconds);
+            expirationTime = timeOffset.DateTime;
+
+            return true;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using JALNEDOR.Microsoft.Application.Common.Exceptions.CustomExceptions;
 using System.IdentityModel.Tokens.Jwt;
 
 namespace JALNEDOR.Microsoft.Application.Common.Services;
@@ -8,13 +9,15 @@ public class JwtTokenService : IJwtTokenService
     /// <inheritdoc/>
     public JwtSecurityToken Parse(string accessToken)
     {
-        var jwttoken = accessToken;
+        if (string.IsNullOrEmpty(accessToken))
+            return null;
 
-        var tokenHandler = new JwtSecurityTokenHandler();
-        var tokenParsed = tokenHandler.ReadToken(jwttoken);
-        if (tokenParsed is not JwtSecurityToken tokenS)
-            throw new Exception("Failed to pass to JwtToken");
+        var handler = new JwtSecurityTokenHandler();
+        JwtSecurityToken jwtSecurityToken = handler.ReadJwtToken(accessToken);
 
-        return tokenS;
+        if (jwtSecurityToken == null)
+            throw new ParseException("Invalid jwt token.");
+
+        return jwtSecurityToken;
     }
 }
