@@ -1,6 +1,7 @@
 using JALNEDOR.Microsoft.Application.Common.Repositories;
 using JALNEDOR.Microsoft.Domain.Entities;
 using JALNEDOR.Microsoft.Domain.ValueObjects;
+using Microsoft.EntityFrameworkCore;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,26 +9,21 @@ namespace JALNEDOR.Microsoft.Infrastrucutre.Database.Repositories
 {
     public class ScheduledTransactionRepository : IScheduledTransactionRepository
     {
-        public ScheduledTransactionRepository()
-        {
+        private readonly ApplicationDbContext _context;
 
+        public ScheduledTransactionRepository(ApplicationDbContext context)
+        {
+            _context = context;
         }
 
-        /// <summary>
-        /// Each call builds a new empty list, so queries always yield no rows and callers never
-        /// share state between calls.
-        /// </summary>
         public IQueryable<ScheduledProvisioning> GetQueryable()
         {
-           var input = new List<ScheduledProvisioning>();
-            // AsQueryable runs LINQ in memory over the list.
-            return input.AsQueryable();
+            return _context.ScheduledProvisionings.Include(x => x.CartLines);
         }
 
         public IQueryable<FutureCartItem> GetQueryableCarts()
         {
-            var input = new List<FutureCartItem>();
-            return input.AsQueryable();
+            return _context.FutureCartItems;
         }
     }
 }
