@@ -1,3 +1,4 @@
+using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
 using System;
 using System.IdentityModel.Tokens.Jwt;
@@ -21,13 +22,20 @@ namespace JALNEDOR.Microsoft.Application.Common.Extensions
             if (string.IsNullOrEmpty(claim))
                 return false;
 
-            claim = Encoding.UTF8.GetString(Convert.FromBase64String(claim));
-            dynamic identity = JsonConvert.DeserializeObject(claim);
+            try
+            {
+                claim = Encoding.UTF8.GetString(Convert.FromBase64String(claim));
+                dynamic identity = JsonConvert.DeserializeObject(claim);
 
-            if (identity is null || identity.userid == null || identity.tenantid == null)
+                if (identity is null || identity.userid == null || identity.tenantid == null)
+                    return false;
+
+                userId = $"{identity.userid}@{identity.tenantid}";
+            }
+            catch (Exception ex) when (ex is FormatException or JsonException or RuntimeBinderException)
+            {
                 return false;
-
-            userId = $"{identity.userid}@{identity.tenantid}";
+            }
 
             return true;
         }
